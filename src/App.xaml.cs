@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace HideYAxisLablesWPF2
+{
+    public partial class App : Application
+    {
+    }
+}
