@@ -70,18 +70,21 @@ namespace HideYAxisLablesWPF2
             axisY2.Step = 50;
             radChart.DefaultView.ChartArea.AdditionalYAxes.Add(axisY2);
 
-            // Only the one extra Y axis has been added, so index 0 is axisY2; the tick points are
-            // read after its fixed range and step are set. With -100..100 step 50, the ticks -100
-            // and -50 get blank labels.
-            foreach (var tick in radChart.DefaultView.ChartArea.AdditionalYAxes[0].TickPoints)
+            // Only the one extra Y axis has been added, so index 0 is axisY2. Its tick points are
+            // built when the chart binds its data, so they are read once it has bound. With
+            // -100..100 step 50, the ticks -100 and -50 get blank labels.
+            radChart.DataBound += (sender, e) =>
             {
-                if (tick.Value < 0)
+                foreach (var tick in radChart.DefaultView.ChartArea.AdditionalYAxes[0].TickPoints)
                 {
-                    // A single space rather than an empty string blanks the label text while the
-                    // tick itself stays.
-                    tick.Label = " ";
+                    if (tick.Value < 0)
+                    {
+                        // A single space rather than an empty string blanks the label text while the
+                        // tick itself stays.
+                        tick.Label = " ";
+                    }
                 }
-            }
+            };
 
             // The primary axis covers 0..30 in steps of 5, so the largest bar value, 25, fits with
             // room above it.

@@ -74,21 +74,23 @@ namespace Telerik.Windows.Controls.Charting
             set;
         }
 
-        // One tick for each Step from MinValue through MaxValue, worked out on each read; a tick
-        // whose value was there before is handed back as it was, with its label.
+        // Empty until the chart binds its data, and built anew, with fresh labels, each time it does.
         public IList<TickPoint> TickPoints
         {
             get
             {
-                List<TickPoint> ticks = new List<TickPoint>();
-                int count = Step > 0 ? (int)Math.Floor((MaxValue - MinValue) / Step + 1e-9) + 1 : 0;
-                for (int i = 0; i < count; i++)
-                {
-                    double value = MinValue + i * Step;
-                    ticks.Add(tickPoints.Find(t => t.Value == value) ?? new TickPoint(value));
-                }
-                tickPoints = ticks;
-                return ticks.AsReadOnly();
+                return tickPoints.AsReadOnly();
+            }
+        }
+
+        // One tick for each Step from MinValue through MaxValue.
+        internal void UpdateTickPoints()
+        {
+            tickPoints = new List<TickPoint>();
+            int count = Step > 0 ? (int)Math.Floor((MaxValue - MinValue) / Step + 1e-9) + 1 : 0;
+            for (int i = 0; i < count; i++)
+            {
+                tickPoints.Add(new TickPoint(MinValue + i * Step));
             }
         }
     }

@@ -1,5 +1,6 @@
 // Stand-in for the outside chart library, which no registry here serves: it holds what the
 // program hands the chart and draws nothing.
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Controls;
@@ -12,6 +13,8 @@ namespace Telerik.Windows.Controls
 {
     public class RadChart : Control
     {
+        private IEnumerable itemsSource;
+
         public RadChart()
         {
             DefaultView = new ChartView();
@@ -30,10 +33,25 @@ namespace Telerik.Windows.Controls
             private set;
         }
 
+        // Setting the data binds the chart: the axes' ticks are built anew, then DataBound is raised.
         public IEnumerable ItemsSource
         {
-            get;
-            set;
+            get
+            {
+                return itemsSource;
+            }
+            set
+            {
+                itemsSource = value;
+                DefaultView.ChartArea.AxisY.UpdateTickPoints();
+                DefaultView.ChartArea.AdditionalYAxes.ForEach(axis => axis.UpdateTickPoints());
+                if (DataBound != null)
+                {
+                    DataBound(this, EventArgs.Empty);
+                }
+            }
         }
+
+        public event EventHandler DataBound;
     }
 }
